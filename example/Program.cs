@@ -12,7 +12,7 @@ using WinRTXamlToolkit.Debugging.WinRTXamlToolkit_Debugging_XamlTypeInfo;
 public static class Program
 {
     const string Presentation = "http://schemas.microsoft.com/winfx/2006/xaml/presentation";
-    static readonly string[] FrameworkNamespaces = { "Windows.UI.Xaml.Controls.", "Windows.UI.Xaml." };
+    static readonly string[] FrameworkNamespaces = { "Windows.UI.Xaml.Controls.", "Windows.UI.Xaml.", "Windows.UI.Xaml.Media.", "Windows.UI.Xaml.Data.", "Windows.UI.Xaml.Controls.Primitives." };
 
     static XamlMetaDataProvider _provider;
 
@@ -134,7 +134,7 @@ public static class Program
         object value = member.GetValue(instance);
         string text = value is IEnumerable items && !(value is string)
             ? "[" + string.Join(", ", items.Cast<object>()) + "]"
-            : Convert.ToString(value, CultureInfo.InvariantCulture) ?? "null";
+            : Convert.ToString(value ?? "null", CultureInfo.InvariantCulture);
         Console.WriteLine(indent + member.Name + " = " + text);
     }
 }

@@ -33,6 +33,14 @@ public class ExampleTests
         Assert.Contains("IsSelectedBindingPath = IsSelected", output);
         Assert.Contains("SearchString = tree", output);
         Assert.Contains("Behaviors = [WinRTXamlToolkit.Controls.Behaviors.HighlightBehavior]", output);
+
+        string path = Path.GetTempFileName();
+        File.WriteAllText(path, "<d:HierarchicalDataTemplate xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\" xmlns:d=\"using:WinRTXamlToolkit.Controls.Data\"><d:HierarchicalDataTemplate.ItemsSource><Binding /></d:HierarchicalDataTemplate.ItemsSource><d:HierarchicalDataTemplate.ItemTemplate /></d:HierarchicalDataTemplate>");
+        (exit, output, _) = Run(path);
+        File.Delete(path);
+        Assert.Equal(0, exit);
+        Assert.Contains("ItemsSource = Windows.UI.Xaml.Data.Binding", output);
+        Assert.Contains("ItemTemplate = null", output);
     }
 
     [Fact]
