@@ -70,8 +70,8 @@ namespace WinRTXamlToolkit.Debugging.WinRTXamlToolkit_Debugging_XamlTypeInfo
             new global::System.Collections.Generic.Dictionary<string, object>();
         private string _contentPropertyName;
 
-        public XamlUserType(global::WinRTXamlToolkit.Debugging.WinRTXamlToolkit_Debugging_XamlTypeInfo.XamlTypeInfoProvider provider, string fullName, global::System.Type fullType, global::Windows.UI.Xaml.Markup.IXamlType baseType)
-            : base(fullName, fullType)
+        public XamlUserType(global::WinRTXamlToolkit.Debugging.WinRTXamlToolkit_Debugging_XamlTypeInfo.XamlTypeInfoProvider provider, string fullName, global::System.Type underlyingType, global::Windows.UI.Xaml.Markup.IXamlType baseType)
+            : base(fullName, underlyingType)
         {
             _provider = provider;
             _baseType = baseType;
