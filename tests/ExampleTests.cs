@@ -22,6 +22,20 @@ public class ExampleTests
         }
     }
 
+    private static (int Exit, string Output, string Error) RunXaml(string xaml)
+    {
+        string path = Path.GetTempFileName();
+        File.WriteAllText(path, xaml);
+        try
+        {
+            return Run(path);
+        }
+        finally
+        {
+            File.Delete(path);
+        }
+    }
+
     [Fact]
     public void LoadsTheSampleAndPrintsTheValuesReadBack()
     {
@@ -34,10 +48,7 @@ public class ExampleTests
         Assert.Contains("SearchString = tree", output);
         Assert.Contains("Behaviors = [WinRTXamlToolkit.Controls.Behaviors.HighlightBehavior]", output);
 
-        string path = Path.GetTempFileName();
-        File.WriteAllText(path, "<d:HierarchicalDataTemplate xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\" xmlns:d=\"using:WinRTXamlToolkit.Controls.Data\"><d:HierarchicalDataTemplate.ItemsSource><Binding /></d:HierarchicalDataTemplate.ItemsSource><d:HierarchicalDataTemplate.ItemTemplate /></d:HierarchicalDataTemplate>");
-        (exit, output, _) = Run(path);
-        File.Delete(path);
+        (exit, output, _) = RunXaml("<d:HierarchicalDataTemplate xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\" xmlns:d=\"using:WinRTXamlToolkit.Controls.Data\"><d:HierarchicalDataTemplate.ItemsSource><Binding /></d:HierarchicalDataTemplate.ItemsSource><d:HierarchicalDataTemplate.ItemTemplate /></d:HierarchicalDataTemplate>");
         Assert.Equal(0, exit);
         Assert.Contains("ItemsSource = Windows.UI.Xaml.Data.Binding", output);
         Assert.Contains("ItemTemplate = null", output);
@@ -46,10 +57,7 @@ public class ExampleTests
     [Fact]
     public void EndsWithAMessageOnEnumTextThatNamesNoValue()
     {
-        string path = Path.GetTempFileName();
-        File.WriteAllText(path, "<c:CustomGridSplitter xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\" xmlns:c=\"using:WinRTXamlToolkit.Controls\" ResizeBehavior=\"Sideways\" />");
-        var (exit, _, error) = Run(path);
-        File.Delete(path);
+        var (exit, _, error) = RunXaml("<c:CustomGridSplitter xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\" xmlns:c=\"using:WinRTXamlToolkit.Controls\" ResizeBehavior=\"Sideways\" />");
         Assert.Equal(1, exit);
         Assert.Contains("'Sideways'", error);
     }
